@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Remoting;
 using BaseInterface;
-using Host;
 using NUnit.Framework;
 
 namespace Host.Tests
@@ -20,10 +19,11 @@ namespace Host.Tests
             Assert.AreEqual("Base Value from Assembly Version 2.0", v2.ReturnBaseValue());
         }
 
-        [Test]
-        public void ReverseValueThroughTheProxy()
+        [TestCase("v1/MyAssembly.dll")]
+        [TestCase("v2/MyAssembly.dll")]
+        public void ReverseValueThroughTheProxy(string path)
         {
-            IBaseInterface instance = Program.Load("v2/MyAssembly.dll");
+            IBaseInterface instance = Program.Load(path);
             Assert.AreEqual("cba", instance.ReverseValue("abc"));
             Assert.AreEqual("", instance.ReverseValue(""));
             Assert.Throws<NullReferenceException>(() => instance.ReverseValue(null));
